@@ -11,7 +11,7 @@ public class LevelManager2 : MonoBehaviour
     {
         // Each Start overwrites _inst, so the most recently started instance wins.
         _inst = this;
-        GameController._instance.Objectivetxt.text = GameController._instance.Objectivelevels[GameController._instance.LevelNo].ToString();
+        GameController._instance.Objectivetxt.text = GameController._instance.Objectivelevels[GameController._instance.LevelNo];
         GameController._instance.Panels[4].SetActive(true);
         // Null when no object carries the "Exavator" tag.
         GameController._instance.Presentvahicle = GameObject.FindGameObjectWithTag("Exavator");
